@@ -39,7 +39,14 @@ public class scene {
 	/// A script's object, or a scene object that has been made.
 	/// </summary>
 	public GameObject Find(string name) {
-		return Type.GetType(name + ", game") == null ? objects[name] : Script(name).gameObject;
+		return Class(name) == null ? objects[name] : Script(name).gameObject;
+	}
+
+	/// <summary>
+	/// A script or game class of src/, by name; null where there is none.
+	/// </summary>
+	static Type Class(string name) {
+		return Type.GetType(name + ", game");
 	}
 
 	GameObject Object(string name) {
@@ -58,7 +65,7 @@ public class scene {
 	/// </summary>
 	MonoBehaviour Script(string name) {
 		if (!scripts.ContainsKey(name)) {
-			Type type = Type.GetType(name + ", game") ?? throw new ArgumentException("unknown script " + name);
+			Type type = Class(name) ?? throw new ArgumentException("unknown script " + name);
 			GameObject go = Object(name);
 			go.SetActive(false);
 			MonoBehaviour script = (MonoBehaviour)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(go, null);
@@ -81,7 +88,7 @@ public class scene {
 	/// </summary>
 	(FieldInfo, object) Field(string path) {
 		string[] names = path.Split('.');
-		Type type = Type.GetType(names[0] + ", game") ?? throw new ArgumentException("unknown class " + names[0]);
+		Type type = Class(names[0]) ?? throw new ArgumentException("unknown class " + names[0]);
 		FieldInfo field = type.GetField(names[1]) ?? throw new ArgumentException("unknown field " + path);
 		return (field, field.IsStatic ? null : Script(names[0]));
 	}
