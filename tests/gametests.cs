@@ -213,9 +213,9 @@ public class gametests {
 	[Fact]
 	public void UpgradescheckShowsTheButtonsOfTheNextTiers() {
 		buyupgrades.fobaupgrades = buyupgrades.streamupgrades = 3;
-		Run("show upgradescheck", "hide buyknappfoba2", "hide buyknappspeciality", "hide buyknappstream2",
+		Run("show upgradescheck", "show buyknappfoba2", "hide buyknappspeciality", "hide buyknappstream2",
 			"set buyupgrades.fobaupgrades 2", "set buyupgrades.streamupgrades 1");
-		Assert.Equal(new[] { false, true, true, false, true }, Actives("buyknappfoba1", "buyknappfoba2", "buyknappspeciality", "buyknappstream1", "buyknappstream2"));
+		Assert.Equal(new[] { false, false, true, false, true }, Actives("buyknappfoba1", "buyknappfoba2", "buyknappspeciality", "buyknappstream1", "buyknappstream2"));
 	}
 
 	[Fact]
